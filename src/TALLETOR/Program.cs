@@ -15,7 +15,7 @@ class Program
             .Select(p => new { p.Name, p.Weight })
             .FirstOrDefault();
 
-        Console.WriteLine($": {heaviest?.Name} — {heaviest?.Weight}");
+        Console.WriteLine($"1.1. Самый тяжелый покемон: {heaviest?.Name} — {heaviest?.Weight}");
 
         var lightPokemons = pokemons
             .Where(p => p.Height < 10)
