@@ -18,7 +18,7 @@ class Program
         Console.WriteLine($"1.1. Самый тяжелый покемон: {heaviest?.Name} — {heaviest?.Weight}");
 
         var lightPokemons = pokemons
-            .Where(p => p.Height < 10)
+            .Where(p => p.Weight < 10)
             .OrderBy(p => p.Name)
             .Select(p => p.Name)
             .ToList();

@@ -25,6 +25,7 @@ public class ProgramTests
 
         var lines = output.ToString().Split(Environment.NewLine);
         Assert.Equal("1.1. Самый тяжелый покемон: venusaur — 1000", lines[0]);
+        Assert.Equal("1.2. Легкие покемоны: diglett", lines[1]);
         Assert.Contains("1.3. Средний базовый опыт: 124.84", lines);
         Assert.Contains("2.1. Основной тип Fire: charmander, charmeleon, charizard, vulpix, ninetales", lines);
 
